@@ -1,0 +1,95 @@
+// Drives the program as a user does: starts it through its own Main on a thread of its own,
+// presses its buttons and menu items, and answers its modal dialogs through their own buttons.
+using System;
+using System.Diagnostics;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace sreformds.Tests
+{
+	sealed class Ui : IDisposable
+	{
+		public readonly Form1 Form;
+		readonly Thread thread;
+
+		public Ui()
+		{
+			thread = new Thread(() => typeof(Form1).Assembly.EntryPoint.Invoke(null, null));
+			thread.SetApartmentState(ApartmentState.STA);
+			thread.Start();
+			Form = WaitFor(() => Application.OpenForms.OfType<Form1>().FirstOrDefault(f => f.Visible));
+		}
+
+		public static T WaitFor<T>(Func<T> found) where T : class
+		{
+			var clock = Stopwatch.StartNew();
+			for (T t; clock.Elapsed.TotalSeconds < 20; Thread.Sleep(50))
+				if ((t = found()) != null) return t;
+			throw new TimeoutException();
+		}
+
+		public static object Field(object owner, string name) =>
+			owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(owner);
+
+		public T Get<T>(string name) => (T)Field(Form, name);
+
+		public R Read<R>(Func<R> read) => (R)Form.Invoke(read);
+
+		public void Do(Action action) => Form.Invoke(action);
+
+		public string Text(string control) => Read(() => Get<Control>(control).Text);
+
+		public void Type(string control, string text) => Do(() => Get<Control>(control).Text = text);
+
+		public void Check(string checkBox, bool on) => Do(() => Get<CheckBox>(checkBox).Checked = on);
+
+		/// <summary>Clicks a button (on its tab, brought to the front first) or a menu item; does not wait, as a dialog may come up.</summary>
+		public void Click(string name)
+		{
+			object item = Get<object>(name);
+			Form.BeginInvoke((Action)(() => {
+				if (item is Control c) {
+					for (Control p = c.Parent; p != null; p = p.Parent)
+						if (p is TabPage page) ((TabControl)page.Parent).SelectedTab = page;
+					((Button)c).PerformClick();
+				}
+				else ((ToolStripItem)item).PerformClick();
+			}));
+			Read(() => 0); // let the click start
+		}
+
+		/// <summary>Waits for the message box, presses its button, and gives back its caption and text.</summary>
+		public string Answer(string button)
+		{
+			Form box = WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible));
+			string said = (string)box.Invoke((Func<string>)(() => box.Text + "|" + Field(box, "msgbox_text")));
+			box.Invoke((Action)(() => ((Button[])Field(box, "buttons")).First(b => b != null && b.Text == button).PerformClick()));
+			return said;
+		}
+
+		/// <summary>Waits for the file dialog, types the file name into it and presses Open or Save; gives back the name it proposed.</summary>
+		public string ChooseFile(string dialog, string path)
+		{
+			var fileDialog = Get<FileDialog>(dialog);
+			Form shown = WaitFor(() => Field(fileDialog, "form") is Form f && f.Visible ? f : null);
+			var name = (ComboBox)Field(fileDialog, "fileNameComboBox");
+			return (string)shown.Invoke((Func<string>)(() => {
+				string proposed = name.Text;
+				name.Text = path;
+				((Button)Field(fileDialog, "openSaveButton")).PerformClick();
+				return proposed;
+			}));
+		}
+
+		public void Dispose()
+		{
+			if (thread.IsAlive) Form.BeginInvoke((Action)Form.Close);
+			thread.Join(10000);
+		}
+	}
+}
