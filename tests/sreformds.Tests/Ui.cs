@@ -33,8 +33,11 @@ namespace sreformds.Tests
 			throw new TimeoutException();
 		}
 
-		public static object Field(object owner, string name) =>
-			owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(owner);
+		public static object Field(object owner, string name)
+		{
+			for (Type type = owner.GetType(); ; type = type.BaseType)
+				if (type.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance) is FieldInfo field) return field.GetValue(owner);
+		}
 
 		public T Get<T>(string name) => (T)Field(Form, name);
 
@@ -69,6 +72,7 @@ namespace sreformds.Tests
 			Form box = WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible));
 			string said = (string)box.Invoke((Func<string>)(() => box.Text + "|" + Field(box, "msgbox_text")));
 			box.Invoke((Action)(() => ((Button[])Field(box, "buttons")).First(b => b != null && b.Text == button).PerformClick()));
+			Read(() => 0); // let the code behind the box go on
 			return said;
 		}
 

@@ -371,6 +371,7 @@ namespace sreformds
    this.tbdschatmlfromalpacamarkerofeachmessagefrom.TabIndex = 3;
    this.tbdschatmlfromalpacamarkerofeachmessagefrom.Text = "role";
    this.tbdschatmlfromalpacamarkerofeachmessagefrom.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+   this.tbdschatmlfromalpacamarkerofeachmessagefrom.TextChanged += new System.EventHandler(this.tbdssharegptfromalpacasystemtext_TextChanged);
    // 
    // label6
    // 

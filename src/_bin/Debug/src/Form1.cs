@@ -13,6 +13,7 @@ namespace sreformds
 	{
 		private string sMarker_ChatML_exchanges_all;
 		private string sMarker_ChatML_queriesandreplies_all;
+		private string sMarker_ChatML_eachmessage_from;
 		private string sMarker_ChatML_RoleOf_User;
 		private string sMarker_ChatML_RoleOf_Model;
 
@@ -37,7 +38,7 @@ namespace sreformds
 
 			//
 			sMarker_ChatML_exchanges_all = tbdschatmlfromalpacamarkerofexchanges.Text.Trim();
-			sMarker_ChatML_queriesandreplies_all = tbdschatmlfromalpacamarkerofeachmessagefrom.Text.Trim();
+			sMarker_ChatML_eachmessage_from = tbdschatmlfromalpacamarkerofeachmessagefrom.Text.Trim();
 			sMarker_ChatML_queriesandreplies_all = tbdschatmlfromalpacamarkerofqueriesandreplies.Text.Trim();
 			sMarker_ChatML_RoleOf_User = tbdschatmlfromalpacamarkerofroleuser.Text.Trim();
 			sMarker_ChatML_RoleOf_Model = tbdschatmlfromalpacamarkerofrolellm.Text.Trim();
@@ -140,7 +141,7 @@ namespace sreformds
 		private void tbdssharegptfromalpacasystemtext_TextChanged(object sender, EventArgs e) // this is aka: each-message "FROM"
 		{
 			if (tbdschatmlfromalpacamarkerofeachmessagefrom.Text.Trim().Length == 0) tbdschatmlfromalpacamarkerofeachmessagefrom.Text = "role";
-			sMarker_ChatML_queriesandreplies_all = tbdschatmlfromalpacamarkerofeachmessagefrom.Text.Replace("'", "").Replace(":", "").Replace(",", "").Trim();
+			sMarker_ChatML_eachmessage_from = tbdschatmlfromalpacamarkerofeachmessagefrom.Text.Replace("'", "").Replace(":", "").Replace(",", "").Trim();
 			ToolTip_SetOn_TextBox_Marker_Of_Messages_ShareGPT();
 		}
 		private void tbdssharegptfromalpacamarkerofroleuser_TextChanged(object sender, EventArgs e)
@@ -235,7 +236,7 @@ namespace sreformds
 				sbInformative.Append("[\r\n");
 				foreach (Match m in Regex.Matches(sgdsText, sExpression_AllRoles, RegexOptions.IgnoreCase)) {
 					nga++;
-					sbInformative.Append("{\r\n" + "\"" + sMarker_ChatML_exchanges_all + "\":\r\n" + "[" + (tbdschatmlfromalpacasystemtext.Text.Trim().Length > 1 ? "\r\n" + "{\"" + sMarker_ChatML_queriesandreplies_all + "\": \"system\", \"" + sMarker_ChatML_queriesandreplies_all + "\": " + tbdschatmlfromalpacasystemtext.Text.Trim() + "\"}," : "") + "\r\n" + "{\"" + sMarker_ChatML_queriesandreplies_all + "\": \"" + sMarker_ChatML_RoleOf_User + "\", \"" + sMarker_ChatML_queriesandreplies_all + "\": " + m.Groups["ginsquerytext"].Value + "\"}," + "\r\n" + "{\"" + sMarker_ChatML_queriesandreplies_all + "\": \"" + sMarker_ChatML_RoleOf_Model + "\", \"" + sMarker_ChatML_queriesandreplies_all + "\": " + m.Groups["goutputtext"].Value + "\"}" + "\r\n" + "]" + "\r\n" + "},\r\n");
+					sbInformative.Append("{\r\n" + "\"" + sMarker_ChatML_exchanges_all + "\":\r\n" + "[" + (tbdschatmlfromalpacasystemtext.Text.Trim().Length > 1 ? "\r\n" + "{\"" + sMarker_ChatML_eachmessage_from + "\": \"system\", \"" + sMarker_ChatML_queriesandreplies_all + "\": \"" + tbdschatmlfromalpacasystemtext.Text.Trim() + "\"}," : "") + "\r\n" + "{\"" + sMarker_ChatML_eachmessage_from + "\": \"" + sMarker_ChatML_RoleOf_User + "\", \"" + sMarker_ChatML_queriesandreplies_all + "\": " + m.Groups["ginsquerytext"].Value + "\"}," + "\r\n" + "{\"" + sMarker_ChatML_eachmessage_from + "\": \"" + sMarker_ChatML_RoleOf_Model + "\", \"" + sMarker_ChatML_queriesandreplies_all + "\": " + m.Groups["goutputtext"].Value + "\"}" + "\r\n" + "]" + "\r\n" + "},\r\n");
 				}
 				sbInformative.ToString().TrimEnd(new Char[] { ',' });
 				rtbdschatmlfromalpaca.Text = sbInformative.ToString().TrimEnd(new Char[] { '\n', '\r', ',' }) + "\r\n" + "]";
@@ -278,7 +279,7 @@ namespace sreformds
 		//
 		private void ToolTip_SetOn_TextBox_Marker_Of_Messages_ShareGPT()
 		{
-			toolTip1.SetToolTip(tbdschatmlfromalpacamarkerofexchanges, "The text to precede ALL exchanges/dialogues between the user and the model (LLM/GPT)" + "\r\n" + "" + "\r\n" + "Now and here, the set of exchanges is:" + "\r\n" + "" + "\r\n" + "[" + "\r\n" + "{" + "\r\n" + "\"" + sMarker_ChatML_exchanges_all + "\":" + "\r\n" + "[" + (tbdschatmlfromalpacasystemtext.Text.Trim().Length > 1 ? "\r\n" + "{\"" + sMarker_ChatML_queriesandreplies_all + "\": \"system\", \"" + sMarker_ChatML_queriesandreplies_all + "\": " + tbdschatmlfromalpacasystemtext.Text.Trim() + "\"}," : "") + "\r\n" + "{\"" + sMarker_ChatML_queriesandreplies_all + "\": \"" + sMarker_ChatML_RoleOf_User + "\", \"" + sMarker_ChatML_queriesandreplies_all + "\": \"whatever query\"}," + "\r\n" + "{\"" + sMarker_ChatML_queriesandreplies_all + "\": \"" + sMarker_ChatML_RoleOf_Model + "\", \"" + sMarker_ChatML_queriesandreplies_all + "\": \"whatever reply\"}" + "\r\n" + "]" + "\r\n" + "}," + "\r\n" + "{" + "\r\n" + "\"" + sMarker_ChatML_exchanges_all + "\": " + "\r\n" + "[" + (tbdschatmlfromalpacasystemtext.Text.Trim().Length > 1 ? "\r\n" + "{\"" + sMarker_ChatML_queriesandreplies_all + "\": \"system\", \"" + sMarker_ChatML_queriesandreplies_all + "\": " + tbdschatmlfromalpacasystemtext.Text.Trim() + "\"}," : "") + "\r\n" + "{\"" + sMarker_ChatML_queriesandreplies_all + "\": \"" + sMarker_ChatML_RoleOf_User + "\", \"" + sMarker_ChatML_queriesandreplies_all + "\": \"whatever query\"}," + "\r\n" + "{\"" + sMarker_ChatML_queriesandreplies_all + "\": \"" + sMarker_ChatML_RoleOf_Model + "\", \"" + sMarker_ChatML_queriesandreplies_all + "\": \"whatever reply\"}" + "\r\n" + "]" + "\r\n" + "}," + "\r\n" + "..." + "\r\n" + "]");
+			toolTip1.SetToolTip(tbdschatmlfromalpacamarkerofexchanges, "The text to precede ALL exchanges/dialogues between the user and the model (LLM/GPT)" + "\r\n" + "" + "\r\n" + "Now and here, the set of exchanges is:" + "\r\n" + "" + "\r\n" + "[" + "\r\n" + "{" + "\r\n" + "\"" + sMarker_ChatML_exchanges_all + "\":" + "\r\n" + "[" + (tbdschatmlfromalpacasystemtext.Text.Trim().Length > 1 ? "\r\n" + "{\"" + sMarker_ChatML_eachmessage_from + "\": \"system\", \"" + sMarker_ChatML_queriesandreplies_all + "\": \"" + tbdschatmlfromalpacasystemtext.Text.Trim() + "\"}," : "") + "\r\n" + "{\"" + sMarker_ChatML_eachmessage_from + "\": \"" + sMarker_ChatML_RoleOf_User + "\", \"" + sMarker_ChatML_queriesandreplies_all + "\": \"whatever query\"}," + "\r\n" + "{\"" + sMarker_ChatML_eachmessage_from + "\": \"" + sMarker_ChatML_RoleOf_Model + "\", \"" + sMarker_ChatML_queriesandreplies_all + "\": \"whatever reply\"}" + "\r\n" + "]" + "\r\n" + "}," + "\r\n" + "{" + "\r\n" + "\"" + sMarker_ChatML_exchanges_all + "\": " + "\r\n" + "[" + (tbdschatmlfromalpacasystemtext.Text.Trim().Length > 1 ? "\r\n" + "{\"" + sMarker_ChatML_eachmessage_from + "\": \"system\", \"" + sMarker_ChatML_queriesandreplies_all + "\": \"" + tbdschatmlfromalpacasystemtext.Text.Trim() + "\"}," : "") + "\r\n" + "{\"" + sMarker_ChatML_eachmessage_from + "\": \"" + sMarker_ChatML_RoleOf_User + "\", \"" + sMarker_ChatML_queriesandreplies_all + "\": \"whatever query\"}," + "\r\n" + "{\"" + sMarker_ChatML_eachmessage_from + "\": \"" + sMarker_ChatML_RoleOf_Model + "\", \"" + sMarker_ChatML_queriesandreplies_all + "\": \"whatever reply\"}" + "\r\n" + "]" + "\r\n" + "}," + "\r\n" + "..." + "\r\n" + "]");
 			tbinfodssharegpt.Text = toolTip1.GetToolTip(tbdschatmlfromalpacamarkerofexchanges);
 		}
 

@@ -1,0 +1,94 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace sreformds.Tests
+{
+	public class AlpacaTests : IDisposable
+	{
+		const string Alpaca = "[\n    {\n        \"instruction\": \"Say hi\",\n        \"input\": \"\",\n        \"output\": \"Hi there\"\n    },\n"
+			+ "    {\n        \"instruction\": \"Add 2 and 3\",\n        \"input\": \"\",\n        \"output\": \"5\"\n    }\n]\n";
+
+		readonly Ui ui = new Ui();
+		readonly string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+
+		public void Dispose()
+		{
+			ui.Dispose();
+			Directory.Delete(folder, true);
+		}
+
+		static string Lines(string text) => text.Replace("\r\n", "\n");
+
+		string Load()
+		{
+			string file = Path.Combine(folder, "alpaca.json");
+			File.WriteAllText(file, Alpaca);
+			ui.Click("bopends_alpacatochatml");
+			ui.ChooseFile("ofdopendsalpacatochatml", file);
+			return Ui.WaitFor(() => ui.Text("rtbdsalpacatochatml") is string t && t.Length > 0 ? t : null);
+		}
+
+		string Reform()
+		{
+			Load();
+			ui.Click("breformds_alpacatochatml");
+			return Lines(ui.Text("rtbdschatmlfromalpaca"));
+		}
+
+		[Fact]
+		public void LoadPutsTheChosenFilesTextInTheUpperBox()
+		{
+			Assert.Equal(Lines(Alpaca), Lines(Load()));
+		}
+
+		[Fact]
+		public void ReformWithDefaultMarkersAndSystemTextGivesOneExchangeAnItem()
+		{
+			ui.Type("tbdschatmlfromalpacasystemtext", "You are helpful.");
+			Assert.Equal("[\n{\n\"conversations\":\n[\n"
+				+ "{\"role\": \"system\", \"content\": \"You are helpful.\"},\n{\"role\": \"user\", \"content\": \"Say hi\"},\n{\"role\": \"assistant\", \"content\": \"Hi there\"}\n]\n},\n{\n\"conversations\":\n[\n"
+				+ "{\"role\": \"system\", \"content\": \"You are helpful.\"},\n{\"role\": \"user\", \"content\": \"Add 2 and 3\"},\n{\"role\": \"assistant\", \"content\": \"5\"}\n]\n}\n]", Reform());
+			Assert.Equal("2 Alpaca sequences ReFormed from Alpaca -> to -> ChatML", ui.Text("labinfodsalpacatochatml"));
+			Assert.True(ui.Read(() => ui.Get<Button>("bsaveds_alpacatochatml").Enabled));
+		}
+
+		[Fact]
+		public void ChangedMarkersReachTheOutputAndTheInfosExample()
+		{
+			ui.Type("tbdschatmlfromalpacamarkerofexchanges", "items");
+			ui.Type("tbdschatmlfromalpacamarkerofeachmessagefrom", "from");
+			ui.Type("tbdschatmlfromalpacamarkerofqueriesandreplies", "value");
+			ui.Type("tbdschatmlfromalpacamarkerofroleuser", "human");
+			ui.Type("tbdschatmlfromalpacamarkerofrolellm", "gpt");
+			Assert.StartsWith("[\n{\n\"items\":\n[\n{\"from\": \"human\", \"value\": \"Say hi\"},\n{\"from\": \"gpt\", \"value\": \"Hi there\"}\n]\n},", Reform());
+			string example = Lines(ui.Text("tbinfodssharegpt"));
+			Assert.Contains("\"items\":\n[\n{\"from\": \"human\", \"value\": \"whatever query\"},\n{\"from\": \"gpt\", \"value\": \"whatever reply\"}", example);
+			Assert.Equal(example, Lines(ui.Read(() => ui.Get<ToolTip>("toolTip1").GetToolTip(ui.Get<Control>("tbdschatmlfromalpacamarkerofexchanges")))));
+		}
+
+		[Fact]
+		public void AnEmptiedMarkerBoxGetsItsDefaultBack()
+		{
+			foreach (var (box, fallback) in new[] {
+				("tbdschatmlfromalpacamarkerofexchanges", "messages"), ("tbdschatmlfromalpacamarkerofeachmessagefrom", "role"),
+				("tbdschatmlfromalpacamarkerofqueriesandreplies", "content"), ("tbdschatmlfromalpacamarkerofroleuser", "human"),
+				("tbdschatmlfromalpacamarkerofrolellm", "gpt") }) {
+				ui.Type(box, " ");
+				Assert.Equal(fallback, ui.Text(box));
+			}
+			Assert.Contains("\"messages\":\n[\n{\"role\": \"human\", \"content\": \"whatever query\"},\n{\"role\": \"gpt\", \"content\": \"whatever reply\"}", Lines(ui.Text("tbinfodssharegpt")));
+		}
+
+		[Fact]
+		public void SaveWritesTheLowerBoxToTheChosenFileAndConfirms()
+		{
+			string output = Reform(), file = Path.Combine(folder, "chatml.json");
+			ui.Click("bsaveds_alpacatochatml");
+			ui.ChooseFile("sfdsavedsalpacatochatml", file);
+			Assert.Contains(file, ui.Answer("OK"));
+			Assert.Equal(output, Lines(File.ReadAllText(file)));
+		}
+	}
+}
