@@ -11,36 +11,22 @@ namespace sreformds.Tests
 			+ "    {\n        \"instruction\": \"Add 2 and 3\",\n        \"input\": \"\",\n        \"output\": \"5\"\n    }\n]\n";
 
 		readonly Ui ui = new Ui();
-		readonly string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
 
-		public void Dispose()
-		{
-			ui.Dispose();
-			Directory.Delete(folder, true);
-		}
+		public void Dispose() => ui.Dispose();
 
-		static string Lines(string text) => text.Replace("\r\n", "\n");
-
-		string Load()
-		{
-			string file = Path.Combine(folder, "alpaca.json");
-			File.WriteAllText(file, Alpaca);
-			ui.Click("bopends_alpacatochatml");
-			ui.ChooseFile("ofdopendsalpacatochatml", file);
-			return Ui.WaitFor(() => ui.Text("rtbdsalpacatochatml") is string t && t.Length > 0 ? t : null);
-		}
+		string Load() => ui.Load("bopends_alpacatochatml", "ofdopendsalpacatochatml", "rtbdsalpacatochatml", Alpaca);
 
 		string Reform()
 		{
 			Load();
 			ui.Click("breformds_alpacatochatml");
-			return Lines(ui.Text("rtbdschatmlfromalpaca"));
+			return Ui.Lines(ui.Text("rtbdschatmlfromalpaca"));
 		}
 
 		[Fact]
 		public void LoadPutsTheChosenFilesTextInTheUpperBox()
 		{
-			Assert.Equal(Lines(Alpaca), Lines(Load()));
+			Assert.Equal(Ui.Lines(Alpaca), Load());
 		}
 
 		[Fact]
@@ -63,9 +49,9 @@ namespace sreformds.Tests
 			ui.Type("tbdschatmlfromalpacamarkerofroleuser", "human");
 			ui.Type("tbdschatmlfromalpacamarkerofrolellm", "gpt");
 			Assert.StartsWith("[\n{\n\"items\":\n[\n{\"from\": \"human\", \"value\": \"Say hi\"},\n{\"from\": \"gpt\", \"value\": \"Hi there\"}\n]\n},", Reform());
-			string example = Lines(ui.Text("tbinfodssharegpt"));
+			string example = Ui.Lines(ui.Text("tbinfodssharegpt"));
 			Assert.Contains("\"items\":\n[\n{\"from\": \"human\", \"value\": \"whatever query\"},\n{\"from\": \"gpt\", \"value\": \"whatever reply\"}", example);
-			Assert.Equal(example, Lines(ui.Read(() => ui.Get<ToolTip>("toolTip1").GetToolTip(ui.Get<Control>("tbdschatmlfromalpacamarkerofexchanges")))));
+			Assert.Equal(example, Ui.Lines(ui.Read(() => ui.Get<ToolTip>("toolTip1").GetToolTip(ui.Get<Control>("tbdschatmlfromalpacamarkerofexchanges")))));
 		}
 
 		[Fact]
@@ -78,17 +64,17 @@ namespace sreformds.Tests
 				ui.Type(box, " ");
 				Assert.Equal(fallback, ui.Text(box));
 			}
-			Assert.Contains("\"messages\":\n[\n{\"role\": \"human\", \"content\": \"whatever query\"},\n{\"role\": \"gpt\", \"content\": \"whatever reply\"}", Lines(ui.Text("tbinfodssharegpt")));
+			Assert.Contains("\"messages\":\n[\n{\"role\": \"human\", \"content\": \"whatever query\"},\n{\"role\": \"gpt\", \"content\": \"whatever reply\"}", Ui.Lines(ui.Text("tbinfodssharegpt")));
 		}
 
 		[Fact]
 		public void SaveWritesTheLowerBoxToTheChosenFileAndConfirms()
 		{
-			string output = Reform(), file = Path.Combine(folder, "chatml.json");
+			string output = Reform(), file = Path.Combine(ui.Folder, "chatml.json");
 			ui.Click("bsaveds_alpacatochatml");
 			ui.ChooseFile("sfdsavedsalpacatochatml", file);
 			Assert.Contains(file, ui.Answer("OK"));
-			Assert.Equal(output, Lines(File.ReadAllText(file)));
+			Assert.Equal(output, Ui.Lines(File.ReadAllText(file)));
 		}
 	}
 }

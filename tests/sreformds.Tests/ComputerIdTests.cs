@@ -1,6 +1,5 @@
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -16,7 +15,6 @@ namespace sreformds.Tests
 				.Where(a => a.Trim('0').Length > 0));
 			using (var ui = new Ui()) {
 				ui.Click("binfocid");
-				Thread.Sleep(500);
 				Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f.GetType().Name == "MessageBoxForm");
 				string id = ui.Text("tbinfocid");
 				Assert.EndsWith(macs, id);

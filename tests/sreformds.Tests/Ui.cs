@@ -2,6 +2,7 @@
 // presses its buttons and menu items, and answers its modal dialogs through their own buttons.
 using System;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -16,13 +17,15 @@ namespace sreformds.Tests
 	{
 		public readonly Form1 Form;
 		readonly Thread thread;
+		Exception failure;
 
 		public Ui()
 		{
 			thread = new Thread(() => typeof(Form1).Assembly.EntryPoint.Invoke(null, null));
 			thread.SetApartmentState(ApartmentState.STA);
 			thread.Start();
-			Form = WaitFor(() => Application.OpenForms.OfType<Form1>().FirstOrDefault(f => f.Visible));
+			Form = WaitFor(() => Application.OpenForms.OfType<Form1>().FirstOrDefault(f => f.Visible && f.InvokeRequired));
+			Read(() => 0); // once it has loaded
 		}
 
 		public static T WaitFor<T>(Func<T> found) where T : class
@@ -56,12 +59,15 @@ namespace sreformds.Tests
 		{
 			object item = Get<object>(name);
 			Form.BeginInvoke((Action)(() => {
-				if (item is Control c) {
-					for (Control p = c.Parent; p != null; p = p.Parent)
-						if (p is TabPage page) ((TabControl)page.Parent).SelectedTab = page;
-					((Button)c).PerformClick();
+				try {
+					if (item is Control c) {
+						for (Control p = c.Parent; p != null; p = p.Parent)
+							if (p is TabPage page) ((TabControl)page.Parent).SelectedTab = page;
+						((Button)c).PerformClick();
+					}
+					else ((ToolStripItem)item).PerformClick();
 				}
-				else ((ToolStripItem)item).PerformClick();
+				catch (Exception e) { failure = e; } // a user would see it in the error dialog
 			}));
 			Read(() => 0); // let the click start
 		}
@@ -72,7 +78,7 @@ namespace sreformds.Tests
 			Form box = WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible));
 			string said = (string)box.Invoke((Func<string>)(() => box.Text + "|" + Field(box, "msgbox_text")));
 			box.Invoke((Action)(() => ((Button[])Field(box, "buttons")).First(b => b != null && b.Text == button).PerformClick()));
-			Read(() => 0); // let the code behind the box go on
+			Ended(box);
 			return said;
 		}
 
@@ -82,18 +88,40 @@ namespace sreformds.Tests
 			var fileDialog = Get<FileDialog>(dialog);
 			Form shown = WaitFor(() => Field(fileDialog, "form") is Form f && f.Visible ? f : null);
 			var name = (ComboBox)Field(fileDialog, "fileNameComboBox");
-			return (string)shown.Invoke((Func<string>)(() => {
-				string proposed = name.Text;
+			string proposed = null;
+			shown.Invoke((Action)(() => {
+				proposed = name.Text;
 				name.Text = path;
 				((Button)Field(fileDialog, "openSaveButton")).PerformClick();
-				return proposed;
 			}));
+			Ended(shown);
+			return proposed;
 		}
+
+		// a modal form's own message loop has ended, and the code that showed it goes on
+		static void Ended(Form modal) => WaitFor(() => (bool)Field(modal, "is_modal") ? null : modal);
+
+		/// <summary>A folder of the test's own, for the files it loads and saves; gone with the program.</summary>
+		public readonly string Folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+
+		/// <summary>Writes the text to a file, and loads it through the button and its open dialog; gives back the box's text then.</summary>
+		public string Load(string button, string dialog, string box, string text)
+		{
+			string file = Path.Combine(Folder, "loaded");
+			File.WriteAllText(file, text);
+			Click(button);
+			ChooseFile(dialog, file);
+			return Lines(Text(box));
+		}
+
+		public static string Lines(string text) => text.Replace("\r\n", "\n");
 
 		public void Dispose()
 		{
+			Directory.Delete(Folder, true);
 			if (thread.IsAlive) Form.BeginInvoke((Action)Form.Close);
 			thread.Join(10000);
+			if (failure != null) throw new InvalidOperationException("The program failed on a click", failure);
 		}
 	}
 }
