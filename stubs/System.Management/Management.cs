@@ -42,7 +42,7 @@ namespace System.Management
 		{
 			foreach (string block in Regex.Split(File.ReadAllText("/proc/cpuinfo"), "\n\\s*\n").Where(b => Regex.IsMatch(b, "^processor\\s*:", RegexOptions.Multiline))) {
 				Dictionary<string, string> fields = block.Split('\n').Where(l => l.Contains(":")).Select(l => l.Split(new[] { ':' }, 2))
-					.GroupBy(p => p[0].Trim()).ToDictionary(g => g.Key, g => g.First()[1].Trim());
+					.ToDictionary(p => p[0].Trim(), p => p[1].Trim());
 				string[] names = fields.ContainsKey("vendor_id") ? new[] { "vendor_id", "cpu family", "model", "stepping" } : new[] { "CPU implementer", "CPU variant", "CPU part", "CPU revision" };
 				var processor = new ManagementObject();
 				processor.Properties.Add("ProcessorId", string.Concat(names.Where(fields.ContainsKey).Select(n => Hex(fields[n]))));
