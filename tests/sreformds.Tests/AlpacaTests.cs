@@ -41,10 +41,22 @@ namespace sreformds.Tests
 		}
 
 		[Fact]
+		public void ReformKeepsEscapedQuotesTheInputAndAQuotedSystemTextAsJson()
+		{
+			ui.Load("bopends_alpacatochatml", "ofdopendsalpacatochatml", "rtbdsalpacatochatml",
+				"[\n    {\n        \"instruction\": \"Translate \\\"hi\\\"\",\n        \"input\": \"to French\",\n        \"output\": \"\\\"Salut\\\"\"\n    }\n]\n");
+			ui.Type("tbdschatmlfromalpacasystemtext", "Say \"yes\"\r\nor no.");
+			ui.Click("breformds_alpacatochatml");
+			Assert.Equal("[\n{\n\"conversations\":\n[\n{\"role\": \"system\", \"content\": \"Say \\\"yes\\\"\\nor no.\"},\n"
+				+ "{\"role\": \"user\", \"content\": \"Translate \\\"hi\\\"\\n\\nto French\"},\n{\"role\": \"assistant\", \"content\": \"\\\"Salut\\\"\"}\n]\n}\n]",
+				Ui.Lines(ui.Text("rtbdschatmlfromalpaca")));
+		}
+
+		[Fact]
 		public void ChangedMarkersReachTheOutputAndTheInfosExample()
 		{
 			ui.Type("tbdschatmlfromalpacamarkerofexchanges", "items");
-			ui.Type("tbdschatmlfromalpacamarkerofeachmessagefrom", "from");
+			ui.Type("tbdschatmlfromalpacamarkerofeachmessagefrom", "\"from\""); // quoted, as in the output
 			ui.Type("tbdschatmlfromalpacamarkerofqueriesandreplies", "value");
 			ui.Type("tbdschatmlfromalpacamarkerofroleuser", "human");
 			ui.Type("tbdschatmlfromalpacamarkerofrolellm", "gpt");
@@ -73,8 +85,19 @@ namespace sreformds.Tests
 			string output = Reform(), file = Path.Combine(ui.Folder, "chatml.json");
 			ui.Click("bsaveds_alpacatochatml");
 			ui.ChooseFile("sfdsavedsalpacatochatml", file);
+			Ui.Box();
+			string written = File.ReadAllText(file); // on disk while it says so
 			Assert.Contains(file, ui.Answer("OK"));
-			Assert.Equal(output, Ui.Lines(File.ReadAllText(file)));
+			Assert.Equal(output, Ui.Lines(written));
+		}
+
+		[Fact]
+		public void SaveThatCannotWriteTheFileSaysSo()
+		{
+			Reform();
+			ui.Click("bsaveds_alpacatochatml");
+			ui.ChooseFile("sfdsavedsalpacatochatml", Path.Combine(ui.Folder, "loaded", "chatml.json")); // "loaded" is a file, not a folder
+			Assert.StartsWith("Saving|Could NOT save the dataset/text.", ui.Answer("OK"));
 		}
 	}
 }

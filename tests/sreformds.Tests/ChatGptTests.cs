@@ -1,6 +1,8 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using Xunit;
 
 namespace sreformds.Tests
@@ -54,13 +56,21 @@ namespace sreformds.Tests
 		}
 
 		[Fact]
+		public void XmlHoldsTheWholeMessageEscaped()
+		{
+			ui.Load("bopends_chatgpttotextlines", "ofdopendschatgpttotextlines", "rtbdschatgpttotextlines", Dialogue.Replace("Hello there", "Tom & Jerry <3 \\\"cheese\\\""));
+			ui.Check("ckbdschatgpttotextlinesasxml", true);
+			Assert.Equal("Tom & Jerry <3 \\\"cheese\\\"", XDocument.Parse(Reform()).Descendants("say").First().Attribute("v").Value);
+		}
+
+		[Fact]
 		public void ReplaceAppliesTheTickedReplacementsAndTheFromWithPair()
 		{
-			ui.Type("rtbdschatgpttotextlines", "one,, two\n\nfrom here");
+			ui.Type("rtbdschatgpttotextlines", "one,, two\n\n\nfrom here");
 			ui.Type("tbreplaceinchatgpttolinesoftext_from", "from");
 			ui.Type("tbreplaceinchatgpttolinesoftext_with", "to");
 			ui.Click("breplaceinchatgpttolinesoftext");
-			Assert.Equal("one,, two\n\nto here", Ui.Lines(ui.Text("rtbdschatgpttotextlines")));
+			Assert.Equal("one,, two\n\n\nto here", Ui.Lines(ui.Text("rtbdschatgpttotextlines")));
 
 			ui.Check("ckbreplacechatgpttotextlines_nl", true);
 			ui.Check("ckbreplacechatgpttotextlines_c", true);
@@ -75,8 +85,10 @@ namespace sreformds.Tests
 			string output = Reform(), file = Path.Combine(ui.Folder, "lines.txt");
 			ui.Click("bsaveds_chatgpttotextlines");
 			Assert.Equal("", ui.ChooseFile("sfdsavedschatgpttotextlines", file));
+			Ui.Box();
+			string written = File.ReadAllText(file); // on disk while it says so
 			Assert.Contains(file, ui.Answer("OK"));
-			Assert.Equal(output.Trim(), Ui.Lines(File.ReadAllText(file)));
+			Assert.Equal(output.Trim(), Ui.Lines(written));
 			Assert.Equal(1, ui.Read(() => ui.Get<SaveFileDialog>("sfdsavedschatgpttotextlines").FilterIndex));
 		}
 
@@ -92,6 +104,16 @@ namespace sreformds.Tests
 			ui.Answer("OK");
 			Assert.Equal(2, ui.Read(() => ui.Get<SaveFileDialog>("sfdsavedschatgpttotextlines").FilterIndex));
 			Assert.StartsWith("<?xml", File.ReadAllText(Path.Combine(ui.Folder, "dialogue.xml")));
+		}
+
+		[Fact]
+		public void SaveThatCannotWriteTheFileSaysSo()
+		{
+			Load();
+			Reform();
+			ui.Click("bsaveds_chatgpttotextlines");
+			ui.ChooseFile("sfdsavedschatgpttotextlines", Path.Combine(ui.Folder, "loaded", "lines.txt")); // "loaded" is a file, not a folder
+			Assert.StartsWith("Saving|Could NOT save the dataset/text.", ui.Answer("OK"));
 		}
 	}
 }

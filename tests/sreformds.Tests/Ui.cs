@@ -72,10 +72,13 @@ namespace sreformds.Tests
 			Read(() => 0); // let the click start
 		}
 
+		/// <summary>Waits for the message box to come up.</summary>
+		public static Form Box() => WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible));
+
 		/// <summary>Waits for the message box, presses its button, and gives back its caption and text.</summary>
 		public string Answer(string button)
 		{
-			Form box = WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible));
+			Form box = Box();
 			string said = (string)box.Invoke((Func<string>)(() => box.Text + "|" + Field(box, "msgbox_text")));
 			box.Invoke((Action)(() => ((Button[])Field(box, "buttons")).First(b => b != null && b.Text == button).PerformClick()));
 			Ended(box);

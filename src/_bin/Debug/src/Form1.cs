@@ -141,7 +141,7 @@ namespace sreformds
 		private void tbdssharegptfromalpacasystemtext_TextChanged(object sender, EventArgs e) // this is aka: each-message "FROM"
 		{
 			if (tbdschatmlfromalpacamarkerofeachmessagefrom.Text.Trim().Length == 0) tbdschatmlfromalpacamarkerofeachmessagefrom.Text = "role";
-			sMarker_ChatML_eachmessage_from = tbdschatmlfromalpacamarkerofeachmessagefrom.Text.Replace("'", "").Replace(":", "").Replace(",", "").Trim();
+			sMarker_ChatML_eachmessage_from = tbdschatmlfromalpacamarkerofeachmessagefrom.Text.Replace("\"", "").Replace("'", "").Replace(":", "").Replace(",", "").Trim();
 			ToolTip_SetOn_TextBox_Marker_Of_Messages_ShareGPT();
 		}
 		private void tbdssharegptfromalpacamarkerofroleuser_TextChanged(object sender, EventArgs e)
@@ -223,9 +223,9 @@ namespace sreformds
 			try {
 				string sgdsText = rtbdsalpacatochatml.Text.Trim(),
 
-				sExpression_Message_Role1 = "(?<ginsqueryid>(\\s){0,}[\"]instruction[\"]:(\\s))(?<ginsquerytext>[\"]([^\"]*))",
-				sExpression_Message_Role2 = "(?<ginputid>(\\s){0,}[\"]input[\"]:(\\s))(?<ginputtext>[\"]([^\"]*))",
-				sExpression_Message_Role3 = "(?<goutputid>(\\s){0,}[\"]output[\"]:(\\s))(?<goutputtext>[\"]([^\"]*))",
+				sExpression_Message_Role1 = "(?<ginsqueryid>(\\s){0,}[\"]instruction[\"]:(\\s))(?<ginsquerytext>[\"]((\\\\.|[^\"\\\\])*))",
+				sExpression_Message_Role2 = "(?<ginputid>(\\s){0,}[\"]input[\"]:(\\s))(?<ginputtext>[\"]((\\\\.|[^\"\\\\])*))",
+				sExpression_Message_Role3 = "(?<goutputid>(\\s){0,}[\"]output[\"]:(\\s))(?<goutputtext>[\"]((\\\\.|[^\"\\\\])*))",
 
 				sExpression_AllRoles = "";
 				sExpression_AllRoles += sExpression_Message_Role1 + "\",(\\r\\n|\\r|\\n)";
@@ -236,7 +236,7 @@ namespace sreformds
 				sbInformative.Append("[\r\n");
 				foreach (Match m in Regex.Matches(sgdsText, sExpression_AllRoles, RegexOptions.IgnoreCase)) {
 					nga++;
-					sbInformative.Append("{\r\n" + "\"" + sMarker_ChatML_exchanges_all + "\":\r\n" + "[" + (tbdschatmlfromalpacasystemtext.Text.Trim().Length > 1 ? "\r\n" + "{\"" + sMarker_ChatML_eachmessage_from + "\": \"system\", \"" + sMarker_ChatML_queriesandreplies_all + "\": \"" + tbdschatmlfromalpacasystemtext.Text.Trim() + "\"}," : "") + "\r\n" + "{\"" + sMarker_ChatML_eachmessage_from + "\": \"" + sMarker_ChatML_RoleOf_User + "\", \"" + sMarker_ChatML_queriesandreplies_all + "\": " + m.Groups["ginsquerytext"].Value + "\"}," + "\r\n" + "{\"" + sMarker_ChatML_eachmessage_from + "\": \"" + sMarker_ChatML_RoleOf_Model + "\", \"" + sMarker_ChatML_queriesandreplies_all + "\": " + m.Groups["goutputtext"].Value + "\"}" + "\r\n" + "]" + "\r\n" + "},\r\n");
+					sbInformative.Append("{\r\n" + "\"" + sMarker_ChatML_exchanges_all + "\":\r\n" + "[" + (tbdschatmlfromalpacasystemtext.Text.Trim().Length > 1 ? "\r\n" + "{\"" + sMarker_ChatML_eachmessage_from + "\": \"system\", \"" + sMarker_ChatML_queriesandreplies_all + "\": \"" + s_GetSystemText_ForJSON() + "\"}," : "") + "\r\n" + "{\"" + sMarker_ChatML_eachmessage_from + "\": \"" + sMarker_ChatML_RoleOf_User + "\", \"" + sMarker_ChatML_queriesandreplies_all + "\": " + m.Groups["ginsquerytext"].Value + (m.Groups["ginputtext"].Value.Length > 1 ? "\\n\\n" + m.Groups["ginputtext"].Value.Substring(1) : "") + "\"}," + "\r\n" + "{\"" + sMarker_ChatML_eachmessage_from + "\": \"" + sMarker_ChatML_RoleOf_Model + "\", \"" + sMarker_ChatML_queriesandreplies_all + "\": " + m.Groups["goutputtext"].Value + "\"}" + "\r\n" + "]" + "\r\n" + "},\r\n");
 				}
 				sbInformative.ToString().TrimEnd(new Char[] { ',' });
 				rtbdschatmlfromalpaca.Text = sbInformative.ToString().TrimEnd(new Char[] { '\n', '\r', ',' }) + "\r\n" + "]";
@@ -262,10 +262,13 @@ namespace sreformds
 				if (sfdsavedsalpacatochatml.ShowDialog() != DialogResult.Cancel) {
 					sw = new StreamWriter(sfdsavedsalpacatochatml.FileName, false);
 					sw.Write(rtbdschatmlfromalpaca.Text.Trim());
+					sw.Flush();
 					MessageBox.Show("The initial Alpaca dataset has been saved in the ChatML format to the file:" + "\r\n" + "\r\n" + "" + sfdsavedsalpacatochatml.FileName, "Info", MessageBoxButtons.OK, MessageBoxIcon.Information);
 				}
 			}
-			catch (Exception) { return; }
+			catch (Exception ide) {
+				MessageBox.Show("Could NOT save the dataset/text." + "\r\n" + "\r\n" + "Error:" + "\r\n" + "" + ide.ToString(), "Saving", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
 			finally {
 				if (sw != null) {   // IF...
 					sw.Close();
@@ -277,9 +280,16 @@ namespace sreformds
 
 
 		//
+		private string s_GetSystemText_ForJSON()
+		{
+			return tbdschatmlfromalpacasystemtext.Text.Trim().Replace("\\", "\\\\").Replace("\"", "\\\"").Replace("\r\n", "\n").Replace("\n", "\\n");
+		}
+
+
+		//
 		private void ToolTip_SetOn_TextBox_Marker_Of_Messages_ShareGPT()
 		{
-			toolTip1.SetToolTip(tbdschatmlfromalpacamarkerofexchanges, "The text to precede ALL exchanges/dialogues between the user and the model (LLM/GPT)" + "\r\n" + "" + "\r\n" + "Now and here, the set of exchanges is:" + "\r\n" + "" + "\r\n" + "[" + "\r\n" + "{" + "\r\n" + "\"" + sMarker_ChatML_exchanges_all + "\":" + "\r\n" + "[" + (tbdschatmlfromalpacasystemtext.Text.Trim().Length > 1 ? "\r\n" + "{\"" + sMarker_ChatML_eachmessage_from + "\": \"system\", \"" + sMarker_ChatML_queriesandreplies_all + "\": \"" + tbdschatmlfromalpacasystemtext.Text.Trim() + "\"}," : "") + "\r\n" + "{\"" + sMarker_ChatML_eachmessage_from + "\": \"" + sMarker_ChatML_RoleOf_User + "\", \"" + sMarker_ChatML_queriesandreplies_all + "\": \"whatever query\"}," + "\r\n" + "{\"" + sMarker_ChatML_eachmessage_from + "\": \"" + sMarker_ChatML_RoleOf_Model + "\", \"" + sMarker_ChatML_queriesandreplies_all + "\": \"whatever reply\"}" + "\r\n" + "]" + "\r\n" + "}," + "\r\n" + "{" + "\r\n" + "\"" + sMarker_ChatML_exchanges_all + "\": " + "\r\n" + "[" + (tbdschatmlfromalpacasystemtext.Text.Trim().Length > 1 ? "\r\n" + "{\"" + sMarker_ChatML_eachmessage_from + "\": \"system\", \"" + sMarker_ChatML_queriesandreplies_all + "\": \"" + tbdschatmlfromalpacasystemtext.Text.Trim() + "\"}," : "") + "\r\n" + "{\"" + sMarker_ChatML_eachmessage_from + "\": \"" + sMarker_ChatML_RoleOf_User + "\", \"" + sMarker_ChatML_queriesandreplies_all + "\": \"whatever query\"}," + "\r\n" + "{\"" + sMarker_ChatML_eachmessage_from + "\": \"" + sMarker_ChatML_RoleOf_Model + "\", \"" + sMarker_ChatML_queriesandreplies_all + "\": \"whatever reply\"}" + "\r\n" + "]" + "\r\n" + "}," + "\r\n" + "..." + "\r\n" + "]");
+			toolTip1.SetToolTip(tbdschatmlfromalpacamarkerofexchanges, "The text to precede ALL exchanges/dialogues between the user and the model (LLM/GPT)" + "\r\n" + "" + "\r\n" + "Now and here, the set of exchanges is:" + "\r\n" + "" + "\r\n" + "[" + "\r\n" + "{" + "\r\n" + "\"" + sMarker_ChatML_exchanges_all + "\":" + "\r\n" + "[" + (tbdschatmlfromalpacasystemtext.Text.Trim().Length > 1 ? "\r\n" + "{\"" + sMarker_ChatML_eachmessage_from + "\": \"system\", \"" + sMarker_ChatML_queriesandreplies_all + "\": \"" + s_GetSystemText_ForJSON() + "\"}," : "") + "\r\n" + "{\"" + sMarker_ChatML_eachmessage_from + "\": \"" + sMarker_ChatML_RoleOf_User + "\", \"" + sMarker_ChatML_queriesandreplies_all + "\": \"whatever query\"}," + "\r\n" + "{\"" + sMarker_ChatML_eachmessage_from + "\": \"" + sMarker_ChatML_RoleOf_Model + "\", \"" + sMarker_ChatML_queriesandreplies_all + "\": \"whatever reply\"}" + "\r\n" + "]" + "\r\n" + "}," + "\r\n" + "{" + "\r\n" + "\"" + sMarker_ChatML_exchanges_all + "\": " + "\r\n" + "[" + (tbdschatmlfromalpacasystemtext.Text.Trim().Length > 1 ? "\r\n" + "{\"" + sMarker_ChatML_eachmessage_from + "\": \"system\", \"" + sMarker_ChatML_queriesandreplies_all + "\": \"" + s_GetSystemText_ForJSON() + "\"}," : "") + "\r\n" + "{\"" + sMarker_ChatML_eachmessage_from + "\": \"" + sMarker_ChatML_RoleOf_User + "\", \"" + sMarker_ChatML_queriesandreplies_all + "\": \"whatever query\"}," + "\r\n" + "{\"" + sMarker_ChatML_eachmessage_from + "\": \"" + sMarker_ChatML_RoleOf_Model + "\", \"" + sMarker_ChatML_queriesandreplies_all + "\": \"whatever reply\"}" + "\r\n" + "]" + "\r\n" + "}," + "\r\n" + "..." + "\r\n" + "]");
 			tbinfodssharegpt.Text = toolTip1.GetToolTip(tbdschatmlfromalpacamarkerofexchanges);
 		}
 
@@ -326,7 +336,7 @@ namespace sreformds
 				sExpression_Conversation_Details_Seed2 = "(?<gdialogdate>(\\s){0,}[\"]date[\"]:(\\s))[\"](?<gdialogdate>([^\"]*))",
 				sExpression_Message_Role5 = "(?<ginputrole>(\\s){0,}[\"]role[\"]:(\\s{0,}))[\"](?<ginputroletext>([^\"]*))",
 				sExpression_Message_Role6 = "(?<ginstimestamp>(\\s){0,}[\"]timestamp[\"]:(\\s{0,}))[\"](?<ginstimestamptext>([^\"]*))",
-				sExpression_Message_Role7 = "(?<gcontentid>(\\s){0,}[\"]content[\"]:(\\s{0,}))[\"](?<gcontenttext>([^\"]*))",
+				sExpression_Message_Role7 = "(?<gcontentid>(\\s){0,}[\"]content[\"]:(\\s{0,}))[\"](?<gcontenttext>((\\\\.|[^\"\\\\])*))",
 				sExpression_Conversation_Details = "";
 				sExpression_Conversation_Details += sExpression_Conversation_Details_Seed1 + "\", " + "(\\r\\n|\\r|\\n)";
 				sExpression_Conversation_Details += sExpression_Conversation_Details_Seed2 + "\", " + "(\\r\\n|\\r|\\n)";
@@ -370,7 +380,7 @@ namespace sreformds
 					}
 					else {
 						if (!ckbdschatgpttotextlinesusertimetext.Checked) {
-							sbdstext.Append("  <d timeutc=" + "\"" + sTimestampLeftOnlyUTC + "\"" + "" + ">" + "\r\n" + "    <role v=" + "\"" + m.Groups["ginputroletext"].Value + "\"" + " />" + "\r\n" + "    <say v=" + "\"" + m.Groups["gcontenttext"].Value + "\"" + " />" + "\r\n" + "  </d>" + "\r\n");
+							sbdstext.Append("  <d timeutc=" + "\"" + sTimestampLeftOnlyUTC + "\"" + "" + ">" + "\r\n" + "    <role v=" + "\"" + m.Groups["ginputroletext"].Value + "\"" + " />" + "\r\n" + "    <say v=" + "\"" + System.Security.SecurityElement.Escape(m.Groups["gcontenttext"].Value) + "\"" + " />" + "\r\n" + "  </d>" + "\r\n");
 						}
 						sbdstext.ToString().TrimEnd(new Char[] { ',' });
 					}
@@ -413,10 +423,13 @@ namespace sreformds
 				if (sfdsavedschatgpttotextlines.ShowDialog() != DialogResult.Cancel) {
 					sw = new StreamWriter(sfdsavedschatgpttotextlines.FileName, false);
 					sw.Write(rtbdstextlinesfromchatgpt.Text.Trim());
+					sw.Flush();
 					MessageBox.Show("The set of lines-of-text has been saved to the file:" + "\r\n" + "\r\n" + "" + sfdsavedschatgpttotextlines.FileName, "Info", MessageBoxButtons.OK, MessageBoxIcon.Information);
 				}
 			}
-			catch (Exception) { return; }
+			catch (Exception ide) {
+				MessageBox.Show("Could NOT save the dataset/text." + "\r\n" + "\r\n" + "Error:" + "\r\n" + "" + ide.ToString(), "Saving", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
 			finally {
 				if (sw != null) {   // IF...
 					sw.Close();
@@ -444,7 +457,7 @@ namespace sreformds
 			try {
 				string sgdstext = rtbdschatgpttotextlines.Text.Trim();
 				if (ckbreplacechatgpttotextlines_nl.Checked) {
-					while (sgdstext.IndexOf("\n\n") > -1) { sgdstext = sgdstext.Replace("\n\n", "\r\n"); }
+					while (sgdstext.IndexOf("\n\n") > -1) { sgdstext = sgdstext.Replace("\n\n", "\n"); }
 					while (sgdstext.IndexOf("\r\n\r\n") > -1) { sgdstext = sgdstext.Replace("\r\n\r\n", "\r\n"); }
 				}
 				if (ckbreplacechatgpttotextlines_c.Checked) {
