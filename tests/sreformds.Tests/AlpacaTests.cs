@@ -14,7 +14,7 @@ namespace sreformds.Tests
 
 		public void Dispose() => ui.Dispose();
 
-		string Load() => ui.Load("bopends_alpacatochatml", "ofdopendsalpacatochatml", "rtbdsalpacatochatml", Alpaca);
+		string Load(string text = Alpaca) => ui.Load("bopends_alpacatochatml", "ofdopendsalpacatochatml", "rtbdsalpacatochatml", text);
 
 		string Reform()
 		{
@@ -43,8 +43,7 @@ namespace sreformds.Tests
 		[Fact]
 		public void ReformKeepsEscapedQuotesTheInputAndAQuotedSystemTextAsJson()
 		{
-			ui.Load("bopends_alpacatochatml", "ofdopendsalpacatochatml", "rtbdsalpacatochatml",
-				"[\n    {\n        \"instruction\": \"Translate \\\"hi\\\"\",\n        \"input\": \"to French\",\n        \"output\": \"\\\"Salut\\\"\"\n    }\n]\n");
+			Load("[\n    {\n        \"instruction\": \"Translate \\\"hi\\\"\",\n        \"input\": \"to French\",\n        \"output\": \"\\\"Salut\\\"\"\n    }\n]\n");
 			ui.Type("tbdschatmlfromalpacasystemtext", "Say \"yes\"\r\nor no.");
 			ui.Click("breformds_alpacatochatml");
 			Assert.Equal("[\n{\n\"conversations\":\n[\n{\"role\": \"system\", \"content\": \"Say \\\"yes\\\"\\nor no.\"},\n"

@@ -18,7 +18,7 @@ namespace sreformds.Tests
 
 		public void Dispose() => ui.Dispose();
 
-		string Load() => ui.Load("bopends_chatgpttotextlines", "ofdopendschatgpttotextlines", "rtbdschatgpttotextlines", Dialogue);
+		string Load(string text = Dialogue) => ui.Load("bopends_chatgpttotextlines", "ofdopendschatgpttotextlines", "rtbdschatgpttotextlines", text);
 
 		string Reform()
 		{
@@ -58,7 +58,7 @@ namespace sreformds.Tests
 		[Fact]
 		public void XmlHoldsTheWholeMessageEscaped()
 		{
-			ui.Load("bopends_chatgpttotextlines", "ofdopendschatgpttotextlines", "rtbdschatgpttotextlines", Dialogue.Replace("Hello there", "Tom & Jerry <3 \\\"cheese\\\""));
+			Load(Dialogue.Replace("Hello there", "Tom & Jerry <3 \\\"cheese\\\""));
 			ui.Check("ckbdschatgpttotextlinesasxml", true);
 			Assert.Equal("Tom & Jerry <3 \\\"cheese\\\"", XDocument.Parse(Reform()).Descendants("say").First().Attribute("v").Value);
 		}
