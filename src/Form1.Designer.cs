@@ -345,7 +345,7 @@ namespace sreformds
    this.tbdschatmlfromalpacasystemtext.Size = new System.Drawing.Size(154, 250);
    this.tbdschatmlfromalpacasystemtext.TabIndex = 7;
    this.toolTip1.SetToolTip(this.tbdschatmlfromalpacasystemtext, "This text is LIMITED TO 32767 characters.");
-   this.tbdschatmlfromalpacasystemtext.TextChanged += new System.EventHandler(this.tbdssharegptfromalpacasystemtext_TextChanged);
+   this.tbdschatmlfromalpacasystemtext.TextChanged += new System.EventHandler(this.tbdschatmlfromalpacasystemtext_TextChanged);
    // 
    // label7
    // 
@@ -371,7 +371,7 @@ namespace sreformds
    this.tbdschatmlfromalpacamarkerofeachmessagefrom.TabIndex = 3;
    this.tbdschatmlfromalpacamarkerofeachmessagefrom.Text = "role";
    this.tbdschatmlfromalpacamarkerofeachmessagefrom.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-   this.tbdschatmlfromalpacamarkerofeachmessagefrom.TextChanged += new System.EventHandler(this.tbdssharegptfromalpacasystemtext_TextChanged);
+   this.tbdschatmlfromalpacamarkerofeachmessagefrom.TextChanged += new System.EventHandler(this.tbdschatmlfromalpacasystemtext_TextChanged);
    // 
    // label6
    // 
@@ -397,7 +397,7 @@ namespace sreformds
    this.tbdschatmlfromalpacamarkerofqueriesandreplies.TabIndex = 6;
    this.tbdschatmlfromalpacamarkerofqueriesandreplies.Text = "content";
    this.tbdschatmlfromalpacamarkerofqueriesandreplies.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-   this.tbdschatmlfromalpacamarkerofqueriesandreplies.TextChanged += new System.EventHandler(this.tbdssharegptfromalpacamarkerofqueriesandreplies_TextChanged);
+   this.tbdschatmlfromalpacamarkerofqueriesandreplies.TextChanged += new System.EventHandler(this.tbdschatmlfromalpacamarkerofqueriesandreplies_TextChanged);
    // 
    // label5
    // 
@@ -423,7 +423,7 @@ namespace sreformds
    this.tbdschatmlfromalpacamarkerofrolellm.TabIndex = 5;
    this.tbdschatmlfromalpacamarkerofrolellm.Text = "assistant";
    this.tbdschatmlfromalpacamarkerofrolellm.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-   this.tbdschatmlfromalpacamarkerofrolellm.TextChanged += new System.EventHandler(this.tbdssharegptfromalpacamarkerofrolellm_TextChanged);
+   this.tbdschatmlfromalpacamarkerofrolellm.TextChanged += new System.EventHandler(this.tbdschatmlfromalpacamarkerofrolellm_TextChanged);
    // 
    // label4
    // 
@@ -449,7 +449,7 @@ namespace sreformds
    this.tbdschatmlfromalpacamarkerofroleuser.TabIndex = 4;
    this.tbdschatmlfromalpacamarkerofroleuser.Text = "user";
    this.tbdschatmlfromalpacamarkerofroleuser.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-   this.tbdschatmlfromalpacamarkerofroleuser.TextChanged += new System.EventHandler(this.tbdssharegptfromalpacamarkerofroleuser_TextChanged);
+   this.tbdschatmlfromalpacamarkerofroleuser.TextChanged += new System.EventHandler(this.tbdschatmlfromalpacamarkerofroleuser_TextChanged);
    // 
    // label3
    // 
@@ -475,7 +475,7 @@ namespace sreformds
    this.tbdschatmlfromalpacamarkerofexchanges.TabIndex = 2;
    this.tbdschatmlfromalpacamarkerofexchanges.Text = "conversations";
    this.tbdschatmlfromalpacamarkerofexchanges.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-   this.tbdschatmlfromalpacamarkerofexchanges.TextChanged += new System.EventHandler(this.tbdssharegptfromalpacamarkerofexchanges_TextChanged);
+   this.tbdschatmlfromalpacamarkerofexchanges.TextChanged += new System.EventHandler(this.tbdschatmlfromalpacamarkerofexchanges_TextChanged);
    // 
    // label2
    // 
@@ -673,7 +673,7 @@ namespace sreformds
    this.breplaceinchatgpttolinesoftext.TabIndex = 6;
    this.breplaceinchatgpttolinesoftext.Text = "Replace ^:";
    this.breplaceinchatgpttolinesoftext.UseVisualStyleBackColor = false;
-   this.breplaceinchatgpttolinesoftext.Click += new System.EventHandler(this.breplaceinsharegpttolinesoftext_Click);
+   this.breplaceinchatgpttolinesoftext.Click += new System.EventHandler(this.breplaceinchatgpttolinesoftext_Click);
    // 
    // ckbreplacechatgpttotextlines_nl
    // 
@@ -729,7 +729,7 @@ namespace sreformds
    this.bsaveds_chatgpttotextlines.TabIndex = 12;
    this.bsaveds_chatgpttotextlines.Text = "Save this set of lines-of-text:";
    this.bsaveds_chatgpttotextlines.UseVisualStyleBackColor = false;
-   this.bsaveds_chatgpttotextlines.Click += new System.EventHandler(this.bsaveds_sharegpttotextlines_Click);
+   this.bsaveds_chatgpttotextlines.Click += new System.EventHandler(this.bsaveds_chatgpttotextlines_Click);
    // 
    // breformds_chatgpttotextlines
    // 
@@ -768,7 +768,7 @@ namespace sreformds
    this.rtbdstextlinesfromchatgpt.Size = new System.Drawing.Size(1260, 250);
    this.rtbdstextlinesfromchatgpt.TabIndex = 10;
    this.rtbdstextlinesfromchatgpt.Text = "";
-   this.rtbdstextlinesfromchatgpt.TextChanged += new System.EventHandler(this.rtbdstextlinesfromsharegpt_TextChanged);
+   this.rtbdstextlinesfromchatgpt.TextChanged += new System.EventHandler(this.rtbdstextlinesfromchatgpt_TextChanged);
    // 
    // rtbdschatgpttotextlines
    // 
@@ -779,7 +779,7 @@ namespace sreformds
    this.rtbdschatgpttotextlines.Size = new System.Drawing.Size(1100, 250);
    this.rtbdschatgpttotextlines.TabIndex = 1;
    this.rtbdschatgpttotextlines.Text = "";
-   this.rtbdschatgpttotextlines.TextChanged += new System.EventHandler(this.rtbdssharegpttotextlines_TextChanged);
+   this.rtbdschatgpttotextlines.TextChanged += new System.EventHandler(this.rtbdschatgpttotextlines_TextChanged);
    // 
    // bopends_chatgpttotextlines
    // 

@@ -116,14 +116,14 @@ namespace sreformds
 
 
 		//
-		private void rtbdssharegpttotextlines_TextChanged(object sender, EventArgs e)
+		private void rtbdschatgpttotextlines_TextChanged(object sender, EventArgs e)
 		{
 			breplaceinchatgpttolinesoftext.Enabled = rtbdschatgpttotextlines.Text.Trim().Length > 0;
 		}
 
 
 		//
-		private void tbdssharegptfromalpacamarkerofexchanges_TextChanged(object sender, EventArgs e)
+		private void tbdschatmlfromalpacamarkerofexchanges_TextChanged(object sender, EventArgs e)
 		{
 			if (tbdschatmlfromalpacamarkerofexchanges.Text.Trim().Length == 0) tbdschatmlfromalpacamarkerofexchanges.Text = "messages";
 			sMarker_ChatML_exchanges_all = tbdschatmlfromalpacamarkerofexchanges.Text.Replace("\"", "").Replace("'", "").Replace(":", "").Replace(",", "").Trim();
@@ -132,25 +132,25 @@ namespace sreformds
 
 
 		//
-		private void tbdssharegptfromalpacamarkerofqueriesandreplies_TextChanged(object sender, EventArgs e)
+		private void tbdschatmlfromalpacamarkerofqueriesandreplies_TextChanged(object sender, EventArgs e)
 		{
 			if (tbdschatmlfromalpacamarkerofqueriesandreplies.Text.Trim().Length == 0) tbdschatmlfromalpacamarkerofqueriesandreplies.Text = "content";
 			sMarker_ChatML_queriesandreplies_all = tbdschatmlfromalpacamarkerofqueriesandreplies.Text.Replace("\"", "").Replace("'", "").Replace(":", "").Replace(",", "").Trim();
 			ToolTip_SetOn_TextBox_Marker_Of_Messages_ShareGPT();
 		}
-		private void tbdssharegptfromalpacasystemtext_TextChanged(object sender, EventArgs e) // this is aka: each-message "FROM"
+		private void tbdschatmlfromalpacasystemtext_TextChanged(object sender, EventArgs e) // this is aka: each-message "FROM"
 		{
 			if (tbdschatmlfromalpacamarkerofeachmessagefrom.Text.Trim().Length == 0) tbdschatmlfromalpacamarkerofeachmessagefrom.Text = "role";
 			sMarker_ChatML_eachmessage_from = tbdschatmlfromalpacamarkerofeachmessagefrom.Text.Replace("\"", "").Replace("'", "").Replace(":", "").Replace(",", "").Trim();
 			ToolTip_SetOn_TextBox_Marker_Of_Messages_ShareGPT();
 		}
-		private void tbdssharegptfromalpacamarkerofroleuser_TextChanged(object sender, EventArgs e)
+		private void tbdschatmlfromalpacamarkerofroleuser_TextChanged(object sender, EventArgs e)
 		{
 			if (tbdschatmlfromalpacamarkerofroleuser.Text.Trim().Length == 0) tbdschatmlfromalpacamarkerofroleuser.Text = "human";
 			sMarker_ChatML_RoleOf_User = tbdschatmlfromalpacamarkerofroleuser.Text.Replace("\"", "").Replace("'", "").Replace(":", "").Replace(",", "").Trim();
 			ToolTip_SetOn_TextBox_Marker_Of_Messages_ShareGPT();
 		}
-		private void tbdssharegptfromalpacamarkerofrolellm_TextChanged(object sender, EventArgs e)
+		private void tbdschatmlfromalpacamarkerofrolellm_TextChanged(object sender, EventArgs e)
 		{
 			if (tbdschatmlfromalpacamarkerofrolellm.Text.Trim().Length == 0) tbdschatmlfromalpacamarkerofrolellm.Text = "gpt";
 			sMarker_ChatML_RoleOf_Model = tbdschatmlfromalpacamarkerofrolellm.Text.Replace("\"", "").Replace("'", "").Replace(":", "").Replace(",", "").Trim();
@@ -170,7 +170,7 @@ namespace sreformds
 
 
 		//
-		private void rtbdstextlinesfromsharegpt_TextChanged(object sender, EventArgs e)
+		private void rtbdstextlinesfromchatgpt_TextChanged(object sender, EventArgs e)
 		{
 			bsaveds_chatgpttotextlines.Enabled = rtbdstextlinesfromchatgpt.Text.Trim().Length > 15;
 		}
@@ -402,7 +402,7 @@ namespace sreformds
 			}
 		}
 
-		private void bsaveds_sharegpttotextlines_Click(object sender, EventArgs e)
+		private void bsaveds_chatgpttotextlines_Click(object sender, EventArgs e)
 		{
 			Cursor = Cursors.WaitCursor;
 			StreamWriter sw = null;
@@ -452,7 +452,7 @@ namespace sreformds
 
 
 		//
-		private void breplaceinsharegpttolinesoftext_Click(object sender, EventArgs e)
+		private void breplaceinchatgpttolinesoftext_Click(object sender, EventArgs e)
 		{
 			try {
 				string sgdstext = rtbdschatgpttotextlines.Text.Trim();
