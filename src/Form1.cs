@@ -223,26 +223,26 @@ namespace sreformds
 			try {
 				string sgdsText = rtbdsalpacatochatml.Text.Trim(),
 
-				sExpression_Message_Role1 = "(?<ginsqueryid>(\\s){0,}[\"]instruction[\"]:(\\s))(?<ginsquerytext>[\"]((\\\\.|[^\"\\\\])*))",
-				sExpression_Message_Role2 = "(?<ginputid>(\\s){0,}[\"]input[\"]:(\\s))(?<ginputtext>[\"]((\\\\.|[^\"\\\\])*))",
-				sExpression_Message_Role3 = "(?<goutputid>(\\s){0,}[\"]output[\"]:(\\s))(?<goutputtext>[\"]((\\\\.|[^\"\\\\])*))",
+				sExpression_Message_Instruction = "(?<ginsqueryid>(\\s){0,}[\"]instruction[\"]:(\\s))(?<ginsquerytext>[\"]((\\\\.|[^\"\\\\])*))",
+				sExpression_Message_Input = "(?<ginputid>(\\s){0,}[\"]input[\"]:(\\s))(?<ginputtext>[\"]((\\\\.|[^\"\\\\])*))",
+				sExpression_Message_Output = "(?<goutputid>(\\s){0,}[\"]output[\"]:(\\s))(?<goutputtext>[\"]((\\\\.|[^\"\\\\])*))",
 
 				sExpression_AllRoles = "";
-				sExpression_AllRoles += sExpression_Message_Role1 + "\",(\\r\\n|\\r|\\n)";
-				sExpression_AllRoles += sExpression_Message_Role2 + "\",(\\r\\n|\\r|\\n)";
-				sExpression_AllRoles += sExpression_Message_Role3;
+				sExpression_AllRoles += sExpression_Message_Instruction + "\",(\\r\\n|\\r|\\n)";
+				sExpression_AllRoles += sExpression_Message_Input + "\",(\\r\\n|\\r|\\n)";
+				sExpression_AllRoles += sExpression_Message_Output;
 				StringBuilder sbInformative = new StringBuilder();
-				int nga = 0;
+				int nSequences = 0;
 				sbInformative.Append("[\r\n");
 				foreach (Match m in Regex.Matches(sgdsText, sExpression_AllRoles, RegexOptions.IgnoreCase)) {
-					nga++;
+					nSequences++;
 					sbInformative.Append("{\r\n" + "\"" + sMarker_ChatML_exchanges_all + "\":\r\n" + "[" + (tbdschatmlfromalpacasystemtext.Text.Trim().Length > 1 ? "\r\n" + "{\"" + sMarker_ChatML_eachmessage_from + "\": \"system\", \"" + sMarker_ChatML_queriesandreplies_all + "\": \"" + s_GetSystemText_ForJSON() + "\"}," : "") + "\r\n" + "{\"" + sMarker_ChatML_eachmessage_from + "\": \"" + sMarker_ChatML_RoleOf_User + "\", \"" + sMarker_ChatML_queriesandreplies_all + "\": " + m.Groups["ginsquerytext"].Value + (m.Groups["ginputtext"].Value.Length > 1 ? "\\n\\n" + m.Groups["ginputtext"].Value.Substring(1) : "") + "\"}," + "\r\n" + "{\"" + sMarker_ChatML_eachmessage_from + "\": \"" + sMarker_ChatML_RoleOf_Model + "\", \"" + sMarker_ChatML_queriesandreplies_all + "\": " + m.Groups["goutputtext"].Value + "\"}" + "\r\n" + "]" + "\r\n" + "},\r\n");
 				}
 				sbInformative.ToString().TrimEnd(new Char[] { ',' });
 				rtbdschatmlfromalpaca.Text = sbInformative.ToString().TrimEnd(new Char[] { '\n', '\r', ',' }) + "\r\n" + "]";
 				rtbdschatmlfromalpaca.Focus();
 
-				labinfodsalpacatochatml.Text = nga.ToString() + " Alpaca sequence" + (nga == 1 ? "" : "s") + " ReFormed from Alpaca -> to -> ChatML";
+				labinfodsalpacatochatml.Text = nSequences.ToString() + " Alpaca sequence" + (nSequences == 1 ? "" : "s") + " ReFormed from Alpaca -> to -> ChatML";
 			}
 			catch (Exception ide) {
 				MessageBox.Show("Could NOT ReForm the initial dataset/text." + "\r\n" + "\r\n" + "Error:" + "\r\n" + "" + ide.ToString(), "ReForming", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -332,16 +332,16 @@ namespace sreformds
 			Cursor = Cursors.WaitCursor;
 			try {
 				string sgdsText = rtbdschatgpttotextlines.Text.Trim(),
-				sExpression_Conversation_Details_Seed1 = "(?<gdialogid>(\\s){0,}[\"]dialogue_id[\"]:(\\s))[\"](?<gdialogidtext>([^\"]*))",
-				sExpression_Conversation_Details_Seed2 = "(?<gdialogdate>(\\s){0,}[\"]date[\"]:(\\s))[\"](?<gdialogdate>([^\"]*))",
-				sExpression_Message_Role5 = "(?<ginputrole>(\\s){0,}[\"]role[\"]:(\\s{0,}))[\"](?<ginputroletext>([^\"]*))",
-				sExpression_Message_Role6 = "(?<ginstimestamp>(\\s){0,}[\"]timestamp[\"]:(\\s{0,}))[\"](?<ginstimestamptext>([^\"]*))",
-				sExpression_Message_Role7 = "(?<gcontentid>(\\s){0,}[\"]content[\"]:(\\s{0,}))[\"](?<gcontenttext>((\\\\.|[^\"\\\\])*))",
+				sExpression_Conversation_Details_DialogueID = "(?<gdialogid>(\\s){0,}[\"]dialogue_id[\"]:(\\s))[\"](?<gdialogidtext>([^\"]*))",
+				sExpression_Conversation_Details_Date = "(?<gdialogdate>(\\s){0,}[\"]date[\"]:(\\s))[\"](?<gdialogdate>([^\"]*))",
+				sExpression_Message_Role = "(?<ginputrole>(\\s){0,}[\"]role[\"]:(\\s{0,}))[\"](?<ginputroletext>([^\"]*))",
+				sExpression_Message_Timestamp = "(?<ginstimestamp>(\\s){0,}[\"]timestamp[\"]:(\\s{0,}))[\"](?<ginstimestamptext>([^\"]*))",
+				sExpression_Message_Content = "(?<gcontentid>(\\s){0,}[\"]content[\"]:(\\s{0,}))[\"](?<gcontenttext>((\\\\.|[^\"\\\\])*))",
 				sExpression_Conversation_Details = "";
-				sExpression_Conversation_Details += sExpression_Conversation_Details_Seed1 + "\", " + "(\\r\\n|\\r|\\n)";
-				sExpression_Conversation_Details += sExpression_Conversation_Details_Seed2 + "\", " + "(\\r\\n|\\r|\\n)";
+				sExpression_Conversation_Details += sExpression_Conversation_Details_DialogueID + "\", " + "(\\r\\n|\\r|\\n)";
+				sExpression_Conversation_Details += sExpression_Conversation_Details_Date + "\", " + "(\\r\\n|\\r|\\n)";
 				StringBuilder sbdstext = new StringBuilder();
-				string sYear = "", sMinuteSecond = "";
+				string sDate = "", sTime = "";
 				foreach (Match m in Regex.Matches(sgdsText, sExpression_Conversation_Details, RegexOptions.IgnoreCase)) {
 					if (!ckbdschatgpttotextlinesasxml.Checked) {
 						sbdstext.Append("Dialog ID: " + m.Groups["gdialogidtext"].Value + "\r\n"
@@ -353,16 +353,16 @@ namespace sreformds
 						sbdstext.Append("<dialogue_set id=" + "\"" + m.Groups["gdialogidtext"].Value + "\"" +
 						" startdatetime=" + "\"" + m.Groups["gdialogdate"].Value.Substring(0, m.Groups["gdialogdate"].Value.IndexOf("T")) + " " + m.Groups["gdialogdate"].Value.Substring((m.Groups["gdialogdate"].Value.IndexOf("T") + 1)).Replace("Z", " UTC/GMT") + "\"" + ">" + "\r\n");
 					}
-					sYear = m.Groups["gdialogdate"].Value.Substring(0, m.Groups["gdialogdate"].Value.IndexOf("T")).Replace("-", "");
-					sMinuteSecond = m.Groups["gdialogdate"].Value.Substring((m.Groups["gdialogdate"].Value.IndexOf("T") + 1));
+					sDate = m.Groups["gdialogdate"].Value.Substring(0, m.Groups["gdialogdate"].Value.IndexOf("T")).Replace("-", "");
+					sTime = m.Groups["gdialogdate"].Value.Substring((m.Groups["gdialogdate"].Value.IndexOf("T") + 1));
 					sParticle_ForFilename_TextLinesFromChatGPT_DialogueID = m.Groups["gdialogidtext"].Value;
-					sParticle_ForFilename_TextLinesFromChatGPT_DialogueDateTimeStart = sYear + "_" + sMinuteSecond;
+					sParticle_ForFilename_TextLinesFromChatGPT_DialogueDateTimeStart = sDate + "_" + sTime;
 				}
 
-				string sExpression_Message_Role = sExpression_Message_Role5 + "\", (?(\\r\\n|\\r|\\n))" + sExpression_Message_Role6 + "\", (?(\\r\\n|\\r|\\n))" + sExpression_Message_Role7;
-				int nga = 0;
-				foreach (Match m in Regex.Matches(sgdsText, sExpression_Message_Role, RegexOptions.IgnoreCase)) {
-					nga++;
+				string sExpression_Message = sExpression_Message_Role + "\", (?(\\r\\n|\\r|\\n))" + sExpression_Message_Timestamp + "\", (?(\\r\\n|\\r|\\n))" + sExpression_Message_Content;
+				int nSequences = 0;
+				foreach (Match m in Regex.Matches(sgdsText, sExpression_Message, RegexOptions.IgnoreCase)) {
+					nSequences++;
 					string sTimestampLeftOnlyUTC = m.Groups["ginstimestamptext"].Value.Substring((m.Groups["ginstimestamptext"].Value.IndexOf("T") + 1)).Replace("Z", "");
 					try {
 						sTimestampLeftOnlyUTC = m.Groups["ginstimestamptext"].Value.Substring((m.Groups["ginstimestamptext"].Value.IndexOf("T") + 1), (m.Groups["ginstimestamptext"].Value.IndexOf("Z") - 1));
@@ -391,7 +391,7 @@ namespace sreformds
 				rtbdstextlinesfromchatgpt.Text = sbdstext.ToString().TrimEnd(new Char[] { '\n', '\r', ',' }) + "\r\n";
 				rtbdstextlinesfromchatgpt.Focus();
 
-				labinfodschatgpttotextlines.Text = nga.ToString() + " sequence" + (nga == 1 ? "" : "s") + " ReFormed from ChatGPT -> to -> " + (!ckbdschatgpttotextlinesasxml.Checked ? "lines-of-text" : "XML");
+				labinfodschatgpttotextlines.Text = nSequences.ToString() + " sequence" + (nSequences == 1 ? "" : "s") + " ReFormed from ChatGPT -> to -> " + (!ckbdschatgpttotextlinesasxml.Checked ? "lines-of-text" : "XML");
 				bsaveds_chatgpttotextlines.Text = "Save this " + (!ckbdschatgpttotextlinesasxml.Checked ? "set of lines-of-text" : "XML text");
 			}
 			catch (Exception ide) {
