@@ -238,7 +238,6 @@ namespace sreformds
 					nSequences++;
 					sbInformative.Append("{\r\n" + "\"" + sMarker_ChatML_exchanges_all + "\":\r\n" + "[" + (tbdschatmlfromalpacasystemtext.Text.Trim().Length > 1 ? "\r\n" + "{\"" + sMarker_ChatML_eachmessage_from + "\": \"system\", \"" + sMarker_ChatML_queriesandreplies_all + "\": \"" + s_GetSystemText_ForJSON() + "\"}," : "") + "\r\n" + "{\"" + sMarker_ChatML_eachmessage_from + "\": \"" + sMarker_ChatML_RoleOf_User + "\", \"" + sMarker_ChatML_queriesandreplies_all + "\": " + m.Groups["ginsquerytext"].Value + (m.Groups["ginputtext"].Value.Length > 1 ? "\\n\\n" + m.Groups["ginputtext"].Value.Substring(1) : "") + "\"}," + "\r\n" + "{\"" + sMarker_ChatML_eachmessage_from + "\": \"" + sMarker_ChatML_RoleOf_Model + "\", \"" + sMarker_ChatML_queriesandreplies_all + "\": " + m.Groups["goutputtext"].Value + "\"}" + "\r\n" + "]" + "\r\n" + "},\r\n");
 				}
-				sbInformative.ToString().TrimEnd(new Char[] { ',' });
 				rtbdschatmlfromalpaca.Text = sbInformative.ToString().TrimEnd(new Char[] { '\n', '\r', ',' }) + "\r\n" + "]";
 				rtbdschatmlfromalpaca.Focus();
 
@@ -376,13 +375,11 @@ namespace sreformds
 						else {
 							sbdstext.Append("[" + m.Groups["ginputroletext"].Value + "]: " + sTimestampLeftOnlyUTC + " - " + m.Groups["gcontenttext"].Value + "\r\n");
 						}
-						sbdstext.ToString().TrimEnd(new Char[] { ',' });
 					}
 					else {
 						if (!ckbdschatgpttotextlinesusertimetext.Checked) {
 							sbdstext.Append("  <d timeutc=" + "\"" + sTimestampLeftOnlyUTC + "\"" + "" + ">" + "\r\n" + "    <role v=" + "\"" + m.Groups["ginputroletext"].Value + "\"" + " />" + "\r\n" + "    <say v=" + "\"" + System.Security.SecurityElement.Escape(m.Groups["gcontenttext"].Value) + "\"" + " />" + "\r\n" + "  </d>" + "\r\n");
 						}
-						sbdstext.ToString().TrimEnd(new Char[] { ',' });
 					}
 				}
 				if (ckbdschatgpttotextlinesasxml.Checked) {
